@@ -8,10 +8,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
-using RENVOFEN.MICAPS3.NOAS.BLL;
-using RENVOFEN.MICAPS3.COMMON.RES;
 using RENVOFEN.MICAPS3.UI;
-using RENVOFEN.MICAPS3.UI.Properties;
 using RENVOFEN.MICAPS3.COMMON.MAP;
 using renvofen.micaps3;
 namespace renvofen.micaps3
@@ -1046,10 +1043,10 @@ namespace renvofen.micaps3
 
 
             System.DateTime datetime = new DateTime(1, 1, 1, 0, 0, 0);
-            // The name after the last backslash is used. With no backslash, LastIndexOf returns -1
-            // and the whole string is used.
+            // The name after the last directory separator is used. With no separator, LastIndexOf
+            // returns -1 and the whole string is used.
             string fullpath = filename;
-            fullpath = fullpath.Substring(fullpath.LastIndexOf('\\') + 1, fullpath.Length - fullpath.LastIndexOf('\\') - 1);//get the last name
+            fullpath = fullpath.Substring(fullpath.LastIndexOf(Path.DirectorySeparatorChar) + 1, fullpath.Length - fullpath.LastIndexOf(Path.DirectorySeparatorChar) - 1);//get the last name
             // For any other length, the result is 0001-01-01, basetime is MinValue and fcstminutes
             // is -1. A parse failure shows a message and keeps the 0001-01-01 result, though
             // fcstminutes may already be set.
@@ -1091,9 +1088,9 @@ namespace renvofen.micaps3
         {
             //get its' folder
             string fullpath = fullPathFile;
-            // The path must contain a backslash; otherwise Substring(0, -1) throws
+            // The path must contain a directory separator; otherwise Substring(0, -1) throws
             // ArgumentOutOfRangeException.
-            fullpath = fullpath.Substring(0, fullpath.LastIndexOf('\\'));
+            fullpath = fullpath.Substring(0, fullpath.LastIndexOf(Path.DirectorySeparatorChar));
 
             //get files all in folder
             string[] fList = Directory.GetFiles(fullpath, "*.*");

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using zendero.micaps3.map;
-using zendero.micaps3.product;
 
 namespace renvofen.micaps3
 {
