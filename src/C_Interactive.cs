@@ -1100,7 +1100,6 @@ namespace renvofen.micaps3
 
             DateTime dt2 = new DateTime(1, 1, 1, 0, 0, 0);
             DateTime dt1; TimeSpan ts, ts2;
-            string rightFile = "--";
             int n2 = 0;
             ts2 = TimeSpan.MaxValue;
             double mininterval = ts2.TotalMinutes;
@@ -1110,12 +1109,11 @@ namespace renvofen.micaps3
             for (int i = 0; i < fList.Length; i++)
             {
                 dt1 = getDateTimeFromFilename(fList[i], out dummy, out fb);
-                // A file whose name yields no time ends the search. The result is then "--" with
-                // the smallest interval found so far, in minutes.
+                // A file whose name yields no time, such as the .bak that an edit leaves beside
+                // the data, is passed over.
                 if (dt1 == dt2)
                 {
-                    realInterval = mininterval;
-                    return rightFile;
+                    continue;
                 }
 
                 ts = dt1 - specialTime;

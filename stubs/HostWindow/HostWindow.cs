@@ -135,9 +135,7 @@ namespace HostWindow
             int minutes;
             double interval;
             DateTime shown = layer.getDateTimeFromFilename(file, out basetime, out minutes);
-            string next = layer.getFilenameByTimeInterval(file, Math.Sign(hours), shown.AddHours(hours), out interval);
-            if (next == "--") MessageBox.Show("没有找到文件");
-            else Open(next);
+            Open(layer.getFilenameByTimeInterval(file, Math.Sign(hours), shown.AddHours(hours), out interval));
         }
 
         void Save()
