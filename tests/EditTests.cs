@@ -54,15 +54,9 @@ public class EditTests
         Assert.Equal(after, File.ReadAllBytes(path));
     }
 
-    // Left presses at the corners, then a right release closes the polygon.
     static List<string> Area(C_Interactive layer, string tool, int[] corners, System.Action<Form> answer)
     {
-        return TestHost.WithDialogs(() =>
-        {
-            for (int i = 0; i < corners.Length; i += 2)
-                layer.ProcessMouseEvent(GlobalRes.MOUSE_LEFT, GlobalRes.MOUSE_DOWN, 0, corners[i], corners[i + 1], TestHost.Tool + tool);
-            TestHost.Click(layer, GlobalRes.MOUSE_RIGHT, corners[0], corners[1], TestHost.Tool + tool);
-        }, answer);
+        return TestHost.WithDialogs(() => TestHost.Stroke(layer, tool, corners), answer);
     }
 
     [Fact]

@@ -5,13 +5,6 @@ using Xunit;
 
 public class SymbolTests
 {
-    static void Line(C_Interactive layer, string tool, params int[] points)
-    {
-        for (int i = 0; i < points.Length; i += 2)
-            layer.ProcessMouseEvent(GlobalRes.MOUSE_LEFT, GlobalRes.MOUSE_DOWN, 0, points[i], points[i + 1], TestHost.Tool + tool);
-        TestHost.Click(layer, GlobalRes.MOUSE_RIGHT, 0, 0, TestHost.Tool + tool);
-    }
-
     [Theory]
     [InlineData("WenDu", 255, 0, 0)]
     [InlineData("NuanFeng", 255, 0, 0)]
@@ -23,11 +16,11 @@ public class SymbolTests
     {
         C_Map map;
         C_Interactive layer = TestHost.Join(out map);
-        Line(layer, tool, 50, 300, 150, 250, 250, 300, 350, 250);
+        TestHost.Stroke(layer, tool, 50, 300, 150, 250, 250, 300, 350, 250);
         Assert.StartsWith("diamond 14 ----\n对象总数 1 \n由线条符号写入此行", TestHost.Saved(layer));
         Assert.True(TestHost.Count(map, Color.FromArgb(r, g, b)) > 200);
         // A line of one point is dropped.
-        Line(layer, tool, 100, 100);
+        TestHost.Stroke(layer, tool, 100, 100);
         Assert.Contains("对象总数 1 ", TestHost.Saved(layer));
     }
 
@@ -72,7 +65,7 @@ public class SymbolTests
         C_Map map;
         C_Interactive layer = TestHost.Join(out map);
         TestHost.Click(layer, GlobalRes.MOUSE_LEFT, 200, 200, TestHost.Tool + "XiaoYu");
-        Line(layer, "CaoXian", 50, 300, 350, 300);
+        TestHost.Stroke(layer, "CaoXian", 50, 300, 350, 300);
         GlobalRes.currentSubID = "RENVOFEN_MICAPS3_MAIN_CUT";
 
         // A delete that hits nothing removes nothing.
@@ -90,7 +83,7 @@ public class SymbolTests
     {
         C_Map map;
         C_Interactive layer = TestHost.Join(out map);
-        Line(layer, "WenDu", 100, 200, 300, 200);
+        TestHost.Stroke(layer, "WenDu", 100, 200, 300, 200);
         TestHost.Click(layer, GlobalRes.MOUSE_LEFT, 200, 100, TestHost.Tool + "DaYu");
         string[] lines = TestHost.Saved(layer).TrimEnd('\n').Split('\n');
         Assert.Equal("diamond 14 ----", lines[0]);

@@ -69,6 +69,14 @@ static class TestHost
         layer.ProcessMouseEvent(mouseId, GlobalRes.MOUSE_FREE, 0, x, y, tool);
     }
 
+    // Left presses at the points, then a right release ends the line or closes the polygon.
+    public static void Stroke(C_Interactive layer, string tool, params int[] points)
+    {
+        for (int i = 0; i < points.Length; i += 2)
+            layer.ProcessMouseEvent(GlobalRes.MOUSE_LEFT, GlobalRes.MOUSE_DOWN, 0, points[i], points[i + 1], Tool + tool);
+        Click(layer, GlobalRes.MOUSE_RIGHT, points[0], points[1], Tool + tool);
+    }
+
     /// <summary>
     /// Runs action while a WinForms timer hands each dialog it opens to answer once and closes
     /// each message box; returns the messages shown.
