@@ -352,12 +352,11 @@ namespace renvofen.micaps3
                             cl = pNode[i].WD + 0.4f;
                             float x1 = -9999999f;
                             float y1 = 0;
-                            // If the offset point cannot be projected, the whole of Draw returns.
-                            // The remaining stations and all symbols in item are then not drawn in
-                            // this pass.
+                            // If the offset point cannot be projected, the station's weather is
+                            // skipped and Draw goes on with the next station.
                             if (!map.MemTY(ci, cl, ref x1, ref y1))
                             {
-                                return;
+                                continue;
                             }
                               
                             
@@ -374,7 +373,7 @@ namespace renvofen.micaps3
                             
                             if (!map.MemTY(ci, cl, ref x1, ref y1))
                             {
-                                return;
+                                continue;
                             }
                             ci = x1;
                             cl = y1;
@@ -459,7 +458,10 @@ namespace renvofen.micaps3
             // the third "8". A non-numeric first token throws FormatException here instead of
             // returning "not high file".
             if (Convert.ToInt32(txt[0]) == 0 || txt[1] != "diamond" || txt[2] != "8")
+            {
+                reader.Close();
                 return "not high file";
+            }
             str = reader.ReadLine();
             txt = GlobalRes.ToStringArray(str);
 
@@ -477,7 +479,8 @@ namespace renvofen.micaps3
             validTime = txt[5];
 
             // The array is sized from the header count, so the file must hold at least that many
-            // station lines after the header.
+            // station lines after the header. Until they have all parsed, nothing is drawn.
+            haveReadFile = false;
             totalStations = Convert.ToInt32(txt[6]);
             C_Interactive.pNode = new S_CF[totalStations];
 
@@ -508,7 +511,7 @@ namespace renvofen.micaps3
             reader.Close();
 
             // Set only after every station line has parsed. If a number is malformed, the
-            // exception leaves ReadFile after pNode has already been replaced.
+            // exception leaves ReadFile with pNode replaced and haveReadFile false.
             haveReadFile = true;
             return "Sucess";
           }
@@ -583,6 +586,7 @@ namespace renvofen.micaps3
                             // singleNode is the pNode entry itself, not a copy. The edits made by
                             // disposeChanges therefore land directly in the loaded data.
                             S_CF singleNode = selectSingle(g, lon, lat);
+                            g.Dispose();
                             if (singleNode.ID!=-1)
                             {
                                 interactiveStations = 1;
@@ -604,6 +608,7 @@ namespace renvofen.micaps3
                                 {
                                     MessageBox.Show("数据未被修改");
                                 }
+                                temp_single_dialog.Dispose();
                             }
                             break;
                         }
@@ -842,7 +847,7 @@ namespace renvofen.micaps3
                                     {
                                         MessageBox.Show("数据未被修改");
                                     }
-
+                                    temp_city_dialog.Dispose();
                                 }
                             }
                             break;
@@ -939,6 +944,13 @@ namespace renvofen.micaps3
                                 C_Interactive.MousePool.lon[C_Interactive.MousePool.count] = x;
                                 C_Interactive.MousePool.lat[C_Interactive.MousePool.count] = y;
                                 C_Interactive.MousePool.count++;
+                                // A release whose press the view did not receive has no start
+                                // point; it is discarded.
+                                if (C_Interactive.MousePool.count < 2)
+                                {
+                                    C_Interactive.MousePool.count = 0;
+                                    break;
+                                }
 
                                 PointF[] poi1 = new PointF[C_Interactive.MousePool.count];
                                 for (int i = 0; i < C_Interactive.MousePool.count; i++)
@@ -1348,6 +1360,17 @@ namespace renvofen.micaps3
                 MessageBox.Show(e.ToString());
                 return "Failed";
             }
+            //读入并写出文件头的两行信息
+            string str = sr.ReadLine();
+            string[] txt = GlobalRes.ToStringArray(str);
+
+            // The type is checked before the writer truncates the file, so a file of another
+            // type is left whole.
+            if (Convert.ToInt32(txt[0]) == 0 || txt[1] != "diamond" || txt[2] != "8")
+            {
+                sr.Close();
+                return "not high file";
+            }
             try
             {
                 // GB2312 is used for both reading and writing.
@@ -1355,17 +1378,11 @@ namespace renvofen.micaps3
             }
             catch (Exception e)
             {
+                sr.Close();
                 MessageBox.Show(e.ToString());
                 return "Failed";
             }
-            //读入并写出文件头的两行信息
-            string str = sr.ReadLine();
             sw.WriteLine(str);
-
-            string[] txt = GlobalRes.ToStringArray(str);
-
-            if (Convert.ToInt32(txt[0]) == 0 || txt[1] != "diamond" || txt[2] != "8")
-                return "not high file";
             str = sr.ReadLine();
             sw.WriteLine(str);
             for (int i = 0; i < totalStations; i++)
@@ -1413,7 +1430,7 @@ namespace renvofen.micaps3
             return "Success";
         }
         /// <summary>
-        /// Returns the first station in file order whose projected point lies within 1 px of the
+        /// Returns the first station in file order whose projected point lies within 5 px of the
         /// click, and sets its SelectFlag to 1. Otherwise it returns a fresh S_CF with ID -1, which
         /// callers treat as "no station".
         /// </summary>
@@ -1429,7 +1446,7 @@ namespace renvofen.micaps3
                         map.MemTY(pNode[i].JD, pNode[i].WD, ref t2x, ref t2y);
                         // The distance is measured in memPixmap pixels.
                         float tempD = (float)Math.Sqrt((tempX - t2x) * (tempX - t2x) + (tempY - t2y) * (tempY - t2y));
-                        if (tempD < 1)
+                        if (tempD < 5)
                         {
                             pNode[i].SelectFlag = 1;
                             return pNode[i];

@@ -56,8 +56,7 @@ namespace renvofen.micaps3 {
                 string strFormatTestDll = "";
                 bool found = false;
                 foreach (XmlNode xn in xnl) {
-                    // Only the inner loops skip comments. A comment or text node directly under
-                    // the root makes this cast throw InvalidCastException.
+                    if (xn is XmlComment) { continue; }
                     XmlElement xe = (XmlElement)xn;
                     XmlNodeList xnlm = xe.ChildNodes;
                     foreach (XmlNode xnm in xnlm) {
@@ -77,6 +76,7 @@ namespace renvofen.micaps3 {
                 //查找名称为“交互符号”的节点，获取颜色参数
                 xnl = xDoc.SelectSingleNode("MicapsModualConfigure").ChildNodes;                
                 foreach (XmlNode xn in xnl) {
+                    if (xn is XmlComment) { continue; }
                     XmlElement xe = (XmlElement)xn;
                     // GetAttribute returns an empty string for a missing name attribute, so such
                     // elements are skipped. ToUpper does not change the Chinese text.
@@ -88,8 +88,7 @@ namespace renvofen.micaps3 {
                         if (xem.Name == "Property") {
                             XmlNodeList xnll = xem.ChildNodes;                            
                             foreach (XmlNode xnl1 in xnll) {
-                                // Comments are not skipped here, so a comment inside Property
-                                // makes this cast throw.
+                                if (xnl1 is XmlComment) { continue; }
                                 XmlElement xel = (XmlElement)xnl1;
                                 if (xel.Name == "level") continue;
                                 if (xel.Name == "color") {
@@ -133,29 +132,28 @@ namespace renvofen.micaps3 {
         private Boolean hide12 = false;
         [Category("显示设置"), Description("隐现12小时预报要素，双击可切换")]
         public Boolean 显示12 {
-            get {
-                // Reading this property also overwrites the three 12-hour flags (temperature,
-                // wind, weather) with its own value. Any read, including a property grid refresh,
-                // resets toggles made on those items individually.
+            get { return this.hide12; }
+            set {
+                // Setting this property sets the three 12-hour flags (temperature, wind,
+                // weather) with it; each can then be toggled on its own.
+                this.hide12 = value;
                 this.显示温度12 = this.hide12;
                 this.显示风12 = this.hide12;
                 this.显示天气12 = this.hide12;
-                return this.hide12;
             }
-            set { this.hide12 = value; }
         }
 
         private Boolean hide24 = false;
         [Category("显示设置"), Description("隐现24小时预报要素，双击可切换")]
         public Boolean 显示24 {
-            get {
-                // Same as 显示12: every read pushes hide24 onto the three 24-hour flags.
+            get { return this.hide24; }
+            set {
+                // Same as 显示12, for the three 24-hour flags.
+                this.hide24 = value;
                 this.显示温度24 = this.hide24;
                 this.显示风24 = this.hide24;
                 this.显示天气24 = this.hide24;
-                return this.hide24;
             }
-            set { this.hide24 = value; }
         }
 
         private Boolean hideTemp12 = false;

@@ -130,7 +130,7 @@ namespace renvofen.micaps3
 			System.Drawing.PointF[] pts=(System.Drawing.PointF[])this.data;			
 			int count=pts.Length;//最大数据缓冲区
 
-			System.Drawing.Pen pen=new Pen(new SolidBrush(Color.Red));
+			System.Drawing.Pen pen=new Pen(Color.Red);
 			int z;
 			switch (this.GlobalMicapsID)
 			{
@@ -198,7 +198,9 @@ namespace renvofen.micaps3
 						g.DrawLine(pen,ex,ey,tx,ty);
 						// The label is drawn once, at the end of the last segment.
 						if(z==count-2)
-							g.DrawString("35℃",new Font("宋体",10),new SolidBrush(pen.Color),tx,ty);
+							using(Font font=new Font("宋体",10))
+							using(SolidBrush brush=new SolidBrush(pen.Color))
+								g.DrawString("35℃",font,brush,tx,ty);
 						z++;
 					}
 					break;
@@ -244,14 +246,14 @@ namespace renvofen.micaps3
 				mx.Translate(map.ShiftX,map.ShiftY);
 				g.Transform=mx;
 			}			
+			mx.Dispose();
 		}
 
 		public override void SaveMicaps14(System.IO.StreamWriter sw)
 		{
 			sw.WriteLine("由线条符号写入此行");
 			System.Drawing.PointF [] pts=(System.Drawing.PointF [])this.data;			
-			// The loop stops before the last point, so it is never written.
-			for(int z=0;z<pts.Length-1;z++)
+			for(int z=0;z<pts.Length;z++)
 			{
 				sw.WriteLine("{0} {1} {2}"
 					,pts[z].X,pts[z].Y,0);
@@ -679,6 +681,7 @@ namespace renvofen.micaps3
 						DrawBaseLine(pDC,System.Drawing.Color.Red,penWid/2);
 					}
 				}				
+				B_Pen.Dispose();
 		}
 	}
 		

@@ -78,9 +78,7 @@ namespace renvofen.micaps3
 					break;
 				case "RENVOFEN_MICAPS3_INTERACTIVE_ZhongYu":
 					id=61;
-					// Unlike the other precipitation cases, this one is drawn shifted up-left by
-					// 16 px, while its hit rectangle still starts at (x,y).
-					DrawWeather(pDC,x-16,y-16,id,pen);
+					DrawWeather(pDC,x,y,id,pen);
 					rect=new Rectangle((int)x,(int)y,32,32);
 					break;
 				case "RENVOFEN_MICAPS3_INTERACTIVE_DaYu":
@@ -598,7 +596,9 @@ namespace renvofen.micaps3
 				canvas.DrawPolygon(pen,pt0);
 			}
 			else
-				canvas.FillPolygon(new SolidBrush(color),pt0);
+				using(SolidBrush brush=new SolidBrush(color))
+					canvas.FillPolygon(brush,pt0);
+			pen.Dispose();
 			
 		}
 		/// <summary>
@@ -676,7 +676,7 @@ namespace renvofen.micaps3
 				// rect is derived from these screen coordinates, so hit testing must use the same
 				// MemTY projection.
 				map.MemTY(point[0].X,point[0].Y,out x,out y);
-				Pen pen_=new Pen(new SolidBrush(Color.Red));
+				Pen pen_=new Pen(Color.Red);
 				if(selected) 
 					pen_.Color=Color.Green;
 
@@ -692,6 +692,7 @@ namespace renvofen.micaps3
 				matrix.Translate(map.ShiftX,map.ShiftY);
 				g.Transform=matrix;
 			}
+			matrix.Dispose();
 		}
 		public override void SaveXml(StreamWriter sw)
 		{

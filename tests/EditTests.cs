@@ -42,9 +42,10 @@ public class EditTests
         TestHost.Redraw(map);
         Assert.Equal(Color.Brown.ToArgb(), map.memPixmap.GetPixel(200, 200).ToArgb());
 
+        // A click a few pixels off the station takes it too.
         byte[] after = File.ReadAllBytes(path);
         messages = TestHost.WithDialogs(
-            () => TestHost.Click(layer, GlobalRes.MOUSE_LEFT, 200, 200, TestHost.Tool + "Single"),
+            () => TestHost.Click(layer, GlobalRes.MOUSE_LEFT, 203, 202, TestHost.Tool + "Single"),
             f =>
             {
                 TestHost.Find<ComboBox>(f, "weather24").SelectedIndex = 2;
@@ -52,6 +53,20 @@ public class EditTests
             });
         Assert.Equal(new[] { "数据未被修改" }, messages);
         Assert.Equal(after, File.ReadAllBytes(path));
+
+        // When the last file named is of another type, an edit leaves that file whole.
+        string other = TestHost.WriteFile();
+        File.WriteAllText(other, "diamond 4 grid\r\n08 03 14 20 24\r\n1 2 3\r\n");
+        Assert.Equal("not high file", layer.ReadFile(other));
+        messages = TestHost.WithDialogs(
+            () => TestHost.Click(layer, GlobalRes.MOUSE_LEFT, 200, 200, TestHost.Tool + "Single"),
+            f =>
+            {
+                TestHost.Find<ComboBox>(f, "weather12").SelectedIndex = 5;
+                TestHost.Find<Button>(f, "buttonOK").PerformClick();
+            });
+        Assert.Equal(new[] { "数据写入错误" }, messages);
+        Assert.Equal("diamond 4 grid\r\n08 03 14 20 24\r\n1 2 3\r\n", File.ReadAllText(other));
     }
 
     static List<string> Area(C_Interactive layer, string tool, int[] corners, System.Action<Form> answer)

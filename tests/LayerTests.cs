@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using RENVOFEN.MICAPS3.COMMON.MAP;
@@ -19,6 +20,11 @@ public class LayerTests
         string other = TestHost.WriteFile();
         File.WriteAllText(other, "diamond 4 grid\r\n");
         Assert.Equal("not high file", layer.ReadFile(other));
+
+        // A malformed number fails the load, and the plot is then left empty.
+        Assert.Throws<FormatException>(() => layer.ReadFile(TestHost.WriteFile("54511 105.00 35.00 31 1 2 3 warm 20 7 4 2", TestHost.Stations[1])));
+        TestHost.Redraw(map);
+        Assert.Equal(0, TestHost.Count(map, Color.AliceBlue));
     }
 
     [Fact]
@@ -55,6 +61,12 @@ public class LayerTests
         Assert.True(p.显示12 && p.显示24);
         TestHost.Redraw(map);
         Assert.True(TestHost.Count(map, Color.Aqua, new Rectangle(200, 170, 30, 30)) > 3);
+
+        // A flag turned off on its own stays off when the grid reads its group again.
+        p.显示温度12 = false;
+        p.显示风24 = false;
+        Assert.True(p.显示12 && p.显示24);
+        Assert.False(p.显示温度12 || p.显示风24);
     }
 
     [Fact]
@@ -66,5 +78,20 @@ public class LayerTests
         Assert.Equal("交互符号", layer.Description());
         p.描述 = "城市预报订正";
         Assert.Equal("城市预报订正", layer.Description());
+
+        // Comments in the module's configuration are passed over.
+        string config = Path.Combine(AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "modual", "Interactive", "modual.xml");
+        string xml = File.ReadAllText(config);
+        try
+        {
+            File.WriteAllText(config, xml.Replace("<Modual>", "<!-- 模块 --><Modual>").Replace("<color>", "<!-- 颜色 --><color>"));
+            C_Interactive_Property.IsInitialized = false;
+            new C_Interactive_Property();
+            Assert.True(C_Interactive_Property.IsInitialized);
+        }
+        finally
+        {
+            File.WriteAllText(config, xml);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using RENVOFEN.MICAPS3.COMMON.MAP;
 using renvofen.micaps3;
 using Xunit;
@@ -76,6 +77,15 @@ public class SymbolTests
         Assert.StartsWith("diamond 14 ----\n对象总数 1 \n由线条符号写入此行", TestHost.Saved(layer));
         Assert.Equal(0, TestHost.Count(map, Color.Red) + TestHost.Count(map, Color.Green, new Rectangle(170, 170, 60, 60)));
         Assert.True(TestHost.Count(map, Color.Brown) > 200);
+
+        // A click in the middle of the drawn medium-rain symbol removes it.
+        GlobalRes.currentSubID = "";
+        TestHost.Click(layer, GlobalRes.MOUSE_LEFT, 100, 100, TestHost.Tool + "ZhongYu");
+        Point[] drawn = Enumerable.Range(60, 80).SelectMany(x => Enumerable.Range(60, 80).Select(y => new Point(x, y)))
+            .Where(p => map.memPixmap.GetPixel(p.X, p.Y).ToArgb() == Color.Red.ToArgb()).ToArray();
+        GlobalRes.currentSubID = "RENVOFEN_MICAPS3_MAIN_CUT";
+        TestHost.Click(layer, GlobalRes.MOUSE_RIGHT, (int)drawn.Average(p => p.X), (int)drawn.Average(p => p.Y), TestHost.Tool + "ZhongYu");
+        Assert.Contains("对象总数 1 ", TestHost.Saved(layer));
     }
 
     [Fact]
@@ -89,9 +99,10 @@ public class SymbolTests
         Assert.Equal("diamond 14 ----", lines[0]);
         Assert.Equal("对象总数 2 ", lines[1]);
         Assert.Equal("由线条符号写入此行", lines[2]);
-        // The line's points in lon/lat, from 105E 30N eastward, the last one left out.
+        // The line's points in lon/lat, from 105E 30N eastward to 115E 30N.
         Assert.StartsWith("105 30 0", lines[3]);
         Assert.True(lines.Length > 6);
+        Assert.Equal("115 30 0", lines[lines.Length - 2]);
         Assert.Equal("由<填图>符号写入此行", lines[lines.Length - 1]);
     }
 }
