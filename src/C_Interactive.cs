@@ -10,7 +10,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using RENVOFEN.MICAPS3.UI;
 using RENVOFEN.MICAPS3.COMMON.MAP;
-using renvofen.micaps3;
 namespace renvofen.micaps3
 {
     public class C_Interactive : C_ChartBase, IInteractive
@@ -34,7 +33,6 @@ namespace renvofen.micaps3
         private static string filename;
 
         //为读取文件的变量
-        private string file_description;
         private DateTime dataDT;
         private static S_CF[] pNode;
         private static int totalStations;
@@ -55,15 +53,14 @@ namespace renvofen.micaps3
         /// </summary>
         private void DrawWeather(Graphics pDC, float x, float y, int id, float bl, Pen pen)
         {
-            if (id != 9999 && id != 9999999)
+            if (id != NO_DATA2 && id != 9999999)
             {
                 if (id < 4 || id > 199 || id == 100 || id == 101) return;
-                if (id < 100) id = id;
-                else id = id - 100;
+                if (id >= 100) id = id - 100;
                 // Weather starts at MW2, so the table index is the code minus 2. For example, code
                 // 82 reads Weather[80], which is MW82, and the largest reachable code, 99, reads
                 // MW99.
-                DrawSymbolDM(pDC, x, y, (int[,])Weather[id - 2], bl, pen);
+                DrawSymbolDM(pDC, x, y, Weather[id - 2], bl, pen);
             }
         }
 
@@ -76,7 +73,6 @@ namespace renvofen.micaps3
         private void DrawSymbolDM(Graphics pDC, float bx, float by, int[,] pS, float bl, Pen pen)
         {
             float e, g, x, y;
-            Brush datbrush = new SolidBrush(Color.Gray);
 
             e = bx;
             g = by;
@@ -88,8 +84,8 @@ namespace renvofen.micaps3
             // IndexOutOfRangeException.
             for (int n = 0; pS[n, 0] != 0; n++)
             {
-                ci = (float)pS[n, 1] * bl;
-                cl = (float)pS[n, 2] * bl;
+                ci = pS[n, 1] * bl;
+                cl = pS[n, 2] * bl;
                 switch (pS[n, 0])
                 {
                     // Moves the pen without drawing. After a 999 or 888 row, e,g and x,y hold the
@@ -140,7 +136,7 @@ namespace renvofen.micaps3
         }
         #endregion
         // Weather是天气现象符号[999]移动1格[888]画线,[777]画黑圆             
-        private object[] Weather = {
+        private int[][,] Weather = {
 			MW2,MW3,MW4,MW5,MW6,MW7,MW8,MW9,MW10, 
 			MW11,MW12,MW13,MW14,MW15,MW16,MW17,MW18, 
 			MW19,MW20,MW21,MW22,MW23,MW24,MW25,MW26, 
@@ -253,14 +249,14 @@ namespace renvofen.micaps3
                 if (!state) return;
 
                 float     blsize = 1.8f;
-                int       bl = 10, e = 12;
+                int       bl = 10;
                 int       g = 2;
                 int       x = 2;
                 float bx = 0, by = 0, ci, cl;
                 PointF    n = new PointF();
                 int       id;
-                Pen       datpen = new Pen(Color.Aqua), datpen1;
-                Brush     datbrush = new SolidBrush(property.站点颜色);
+                Pen       datpen = new Pen(Color.Aqua);
+                Brush     datbrush;
                 for (int i = 0; i < totalStations; i++)
                 {
                     map.MemTY(pNode[i].JD, pNode[i].WD, ref bx, ref by);
@@ -294,7 +290,7 @@ namespace renvofen.micaps3
                         if (pNode[i].TT12 != NO_DATA && pNode[i].TT12 != NO_DATA2 && property.显示温度12)
                         {
                             float itt12;
-                            itt12 = (float)pNode[i].TT12;
+                            itt12 = pNode[i].TT12;
                             // Rounds half up for values of 0 or more: 12.5 becomes 13.0 and
                             // truncates to 13. Negative values subtract 0.4 and truncate toward
                             // zero, so -2.6 becomes -3 but -2.5 becomes -2. Values read from the
@@ -303,26 +299,26 @@ namespace renvofen.micaps3
                             else itt12 = itt12 - 0.4f;
                             int intt12;
                             intt12 = (int)itt12;
-                            string sssss = intt12.ToString("d").Trim();
-                            ci = bx - x - (int)pDC.MeasureString(sssss, property.字体字号).Width;
+                            string text = intt12.ToString("d").Trim();
+                            ci = bx - x - (int)pDC.MeasureString(text, property.字体字号).Width;
                             // The 12-hour temperature is right-aligned 2 px left of the station
                             // and sits one text height above it. The 24-hour value below uses the
                             // same x but starts at the station's y.
-                            cl = by - (int)pDC.MeasureString(sssss, property.字体字号).Height ;
-                            pDC.DrawString(sssss, property.字体字号, new SolidBrush(property.温度颜色12), ci, cl);
+                            cl = by - (int)pDC.MeasureString(text, property.字体字号).Height ;
+                            pDC.DrawString(text, property.字体字号, new SolidBrush(property.温度颜色12), ci, cl);
                         }
                         if (pNode[i].TT24 != NO_DATA && pNode[i].TT24 != NO_DATA2 && property.显示温度24)
                         {
                             float itt24;
-                            itt24 = (float)pNode[i].TT24;
+                            itt24 = pNode[i].TT24;
                             if (pNode[i].TT24 >= 0) itt24 = itt24 + 0.5f; //四舍五入
                             else itt24 = itt24-0.4f;
                             int intt24;
                             intt24 = (int)itt24;
-                            string sssss = intt24.ToString("d").Trim();
-                            ci = bx - x - (int)pDC.MeasureString(sssss, property.字体字号).Width;
+                            string text = intt24.ToString("d").Trim();
+                            ci = bx - x - (int)pDC.MeasureString(text, property.字体字号).Width;
                             cl = by;
-                            pDC.DrawString(sssss, property.字体字号, new SolidBrush(property.温度颜色24), ci, cl);
+                            pDC.DrawString(text, property.字体字号, new SolidBrush(property.温度颜色24), ci, cl);
                         }
                         // Wind is skipped when the speed is 0 or when either speed or direction is
                         // a NO_DATA or NO_DATA2 marker. The anchor point is passed in degrees,
@@ -466,14 +462,14 @@ namespace renvofen.micaps3
             txt = GlobalRes.ToStringArray(str);
 
 
-            int temp;
+            int year;
             // On the second line, txt[1..4] are year, month, day and hour, txt[5] is the valid
             // time and txt[6] is the station count. A two-digit year gains 2000, so 08 becomes
             // 2008. An impossible month or day makes the DateTime constructor throw.
-            temp = Convert.ToInt32(txt[1]);
-            if (temp < 1000)
-                temp += 2000;
-            dataDT=new DateTime(temp, Convert.ToInt32(txt[2]),
+            year = Convert.ToInt32(txt[1]);
+            if (year < 1000)
+                year += 2000;
+            dataDT=new DateTime(year, Convert.ToInt32(txt[2]),
                 Convert.ToInt32(txt[3]), Convert.ToInt32(txt[4]), 0, 0);
             
             validTime = txt[5];
@@ -482,7 +478,7 @@ namespace renvofen.micaps3
             // station lines after the header. Until they have all parsed, nothing is drawn.
             haveReadFile = false;
             totalStations = Convert.ToInt32(txt[6]);
-            C_Interactive.pNode = new S_CF[totalStations];
+            pNode = new S_CF[totalStations];
 
             for (int i = 0; i < totalStations; i++)
             {   
@@ -535,34 +531,34 @@ namespace renvofen.micaps3
             if (GlobalRes.currentSubID == "RENVOFEN_MICAPS3_MAIN_CUT")
             {
                 #region 如果是格点多边形裁减
-                ArrayList cutadata = new ArrayList(100);
-                Graphics cutagra = Graphics.FromImage(map.memPixmap);
+                ArrayList cutData = new ArrayList(100);
+                Graphics cutGraphics = Graphics.FromImage(map.memPixmap);
 
                 for (int i = 0; i < item.Count; i++)
                 {
                     C_InteractiveSymbol_Base obj = item[i] as C_InteractiveSymbol_Base;
 
                     map.RevScrTY(x, y, ref lon, ref lat);
-                    if (obj.Selected(cutagra, lon, lat, x, y))
+                    if (obj.Selected(cutGraphics, lon, lat, x, y))
                     {
-                        cutadata.Add(obj);
+                        cutData.Add(obj);
                     }
                 }
 
                 if (mouseId == GlobalRes.MOUSE_RIGHT)
                 {
-                    if (statusId == GlobalRes.MOUSE_FREE && cutadata.Count > 0)
+                    if (statusId == GlobalRes.MOUSE_FREE && cutData.Count > 0)
                     {
-                        item.Remove(cutadata[0] as C_InteractiveSymbol_Base);
+                        item.Remove(cutData[0]);
 
                         // The base image is copied back first and the mutual graphics redrawn over
                         // it. This order is what makes the removed symbol vanish from memPixmap.
-                        cutagra.DrawImage(C_Graphics.swapPixmap, 0, 0);
-                        map.GraphicsData.DrawMutual(cutagra);
+                        cutGraphics.DrawImage(C_Graphics.swapPixmap, 0, 0);
+                        map.GraphicsData.DrawMutual(cutGraphics);
                         map.Show();
                     }
                 }
-                cutagra.Dispose();
+                cutGraphics.Dispose();
                 #endregion
                 return;
             }
@@ -570,7 +566,7 @@ namespace renvofen.micaps3
             {
                 case("RENVOFEN_MICAPS3_INTERACTIVE_Single"):
 
-                    #region 单站预报：READY
+                    #region 单站预报
                     {
                         if (mouseId==GlobalRes.MOUSE_RIGHT)
                         {
@@ -580,7 +576,6 @@ namespace renvofen.micaps3
                         // ignored.
                         if (statusId == GlobalRes.MOUSE_FREE)
                         {
-                            int EnclosePointNum = -1;
                             map.RevScrTY(x, y, ref lon, ref lat);
                             Graphics g = Graphics.FromImage(map.memPixmap);
                             // singleNode is the pNode entry itself, not a copy. The edits made by
@@ -592,7 +587,7 @@ namespace renvofen.micaps3
                                 interactiveStations = 1;
                                 interactiveNode = new S_CF[interactiveStations];
                                 interactiveNode[0] = singleNode;
-                                renvofen.micaps3.Interactive.singlefcst temp_single_dialog = new renvofen.micaps3.Interactive.singlefcst();
+                                Interactive.singlefcst temp_single_dialog = new Interactive.singlefcst();
                                 temp_single_dialog.setValue(singleNode);
                                 temp_single_dialog.ShowDialog();
                                 if (temp_single_dialog.DialogResult == DialogResult.OK && temp_single_dialog.usefulChanged)
@@ -632,32 +627,32 @@ namespace renvofen.micaps3
                                 // The pool is shared by all tools. Switching tools starts a fresh
                                 // stroke, while clicks with the same tool keep adding points until
                                 // a right-button release clears them.
-                                if (C_Interactive.MousePool.toolId != toolId)
+                                if (MousePool.toolId != toolId)
                                 {
-                                    C_Interactive.MousePool.count = 0;
-                                    C_Interactive.MousePool.toolId = toolId;
+                                    MousePool.count = 0;
+                                    MousePool.toolId = toolId;
                                 }
                                 // Points are stored as lon/lat, so the preview stays in place if
                                 // the view is panned or zoomed between clicks.
                                 map.RevScrTY(x, y, ref tempX, ref tempY);
-                                C_Interactive.MousePool.lon[C_Interactive.MousePool.count] = tempX;
-                                C_Interactive.MousePool.lat[C_Interactive.MousePool.count] = tempY;
-                                C_Interactive.MousePool.count++;
+                                MousePool.lon[MousePool.count] = tempX;
+                                MousePool.lat[MousePool.count] = tempY;
+                                MousePool.count++;
                                 // The preview polyline and 6 px crosses are drawn straight onto
                                 // the view control, not memPixmap. They vanish at the next
                                 // repaint, and each click redraws the whole stroke.
                                 Graphics graph = map.ViewWidget.CreateGraphics();
-                                Pen pen = new Pen(new SolidBrush(Color.Red));
+                                Pen pen = new Pen(Color.Red);
 
                                 float newX0 = 0, newY0 = 0, newX1 = 0, newY1 = 0;
-                                map.ScrTY(C_Interactive.MousePool.lon[0], C_Interactive.MousePool.lat[0], ref newX0, ref newY0);
+                                map.ScrTY(MousePool.lon[0], MousePool.lat[0], ref newX0, ref newY0);
                                 graph.DrawLine(pen, newX0 - 3, newY0, newX0 + 3, newY0);
                                 graph.DrawLine(pen, newX0, newY0 - 3, newX0, newY0 + 3);
 
-                                for (int n = 1; n < C_Interactive.MousePool.count; n++)
+                                for (int n = 1; n < MousePool.count; n++)
                                 {
-                                    map.ScrTY(C_Interactive.MousePool.lon[n - 1], C_Interactive.MousePool.lat[n - 1], ref newX0, ref newY0);
-                                    map.ScrTY(C_Interactive.MousePool.lon[n], C_Interactive.MousePool.lat[n], ref newX1, ref newY1);
+                                    map.ScrTY(MousePool.lon[n - 1], MousePool.lat[n - 1], ref newX0, ref newY0);
+                                    map.ScrTY(MousePool.lon[n], MousePool.lat[n], ref newX1, ref newY1);
                                     graph.DrawLine(pen, newX0, newY0, newX1, newY1);
                                     graph.DrawLine(pen, newX1 - 3, newY1, newX1 + 3, newY1);
                                     graph.DrawLine(pen, newX1, newY1 - 3, newX1, newY1 + 3);
@@ -674,46 +669,46 @@ namespace renvofen.micaps3
                             {
                                  // A line needs at least 2 points; otherwise the stroke is
                                  // discarded.
-                                 if (C_Interactive.MousePool.count < 2)
+                                 if (MousePool.count < 2)
                                 {
-                                    C_Interactive.MousePool.count = 0;
+                                    MousePool.count = 0;
                                     break;
                                 }
                                 else
                                  {
 
 
-                                     PointF[] enclose = new PointF[C_Interactive.MousePool.count];
-                                     for (int i = 0; i < C_Interactive.MousePool.count; i++)
+                                     PointF[] enclose = new PointF[MousePool.count];
+                                     for (int i = 0; i < MousePool.count; i++)
                                      {
                                          // Points are converted to memPixmap pixels for Spline3.
-                                         // Its output has npts1 points and is converted back to
+                                         // Its output has npts points and is converted back to
                                          // lon/lat.
-                                         map.MemTY(C_Interactive.MousePool.lon[i], C_Interactive.MousePool.lat[i], ref tempX1, ref tempY1);
+                                         map.MemTY(MousePool.lon[i], MousePool.lat[i], ref tempX1, ref tempY1);
                                          enclose[i].X = tempX1;
                                          enclose[i].Y = tempY1;
                                      }
-                                     PointF[] bl1;
-                                     int npts1 = 0;
+                                     PointF[] curve;
+                                     int npts = 0;
 
-                                     bl1 = GlobalRes.Spline3(C_Interactive.MousePool.count, enclose, 0, C_Interactive.MousePool.count - 1, 3, ref npts1);
-                                     PointF[] result1 = new PointF[npts1];
+                                     curve = GlobalRes.Spline3(MousePool.count, enclose, 0, MousePool.count - 1, 3, ref npts);
+                                     PointF[] result = new PointF[npts];
                                      // The count is cleared before the symbol is built. The stored
                                      // coordinates are not erased, but the next click overwrites
                                      // them.
-                                     C_Interactive.MousePool.count = 0;
-                                     for (int i = 0; i < npts1; i++)
+                                     MousePool.count = 0;
+                                     for (int i = 0; i < npts; i++)
                                      {
-                                         map.RevMemTY(bl1[i].X, bl1[i].Y, ref lon, ref lat);
+                                         map.RevMemTY(curve[i].X, curve[i].Y, ref lon, ref lat);
                                          // Longitudes are kept in 0–360, so -10 becomes 350.
                                          if (lon < 0) lon = lon + 360;
-                                         result1[i].X = lon;
-                                         result1[i].Y = lat;
+                                         result[i].X = lon;
+                                         result[i].Y = lat;
                                      }
 
                                      C_LineSymbol  clinesym;
                                      clinesym = new C_LineSymbol();
-                                     clinesym.data = result1;
+                                     clinesym.data = result;
                                      clinesym.map = map;
                                      clinesym.GlobalMicapsID = toolId;
 
@@ -739,26 +734,26 @@ namespace renvofen.micaps3
                         {
                             if (statusId == GlobalRes.MOUSE_DOWN)
                             {
-                                if (C_Interactive.MousePool.toolId != toolId)
+                                if (MousePool.toolId != toolId)
                                 {
-                                    C_Interactive.MousePool.count = 0;
-                                    C_Interactive.MousePool.toolId = toolId;
+                                    MousePool.count = 0;
+                                    MousePool.toolId = toolId;
                                 }
                                 map.RevScrTY(x, y, ref tempX, ref tempY);
-                                C_Interactive.MousePool.lon[C_Interactive.MousePool.count] = tempX;
-                                C_Interactive.MousePool.lat[C_Interactive.MousePool.count] = tempY;
-                                C_Interactive.MousePool.count++;
+                                MousePool.lon[MousePool.count] = tempX;
+                                MousePool.lat[MousePool.count] = tempY;
+                                MousePool.count++;
                                 Graphics graph = map.ViewWidget.CreateGraphics();
-                                Pen pen = new Pen(new SolidBrush(Color.Red));
+                                Pen pen = new Pen(Color.Red);
 
                                 float newX0 = 0, newY0 = 0, newX1 = 0, newY1 = 0;
-                                map.ScrTY(C_Interactive.MousePool.lon[0], C_Interactive.MousePool.lat[0], ref newX0, ref newY0);
+                                map.ScrTY(MousePool.lon[0], MousePool.lat[0], ref newX0, ref newY0);
                                 graph.DrawLine(pen, newX0 - 3, newY0, newX0 + 3, newY0);
                                 graph.DrawLine(pen, newX0, newY0 - 3, newX0, newY0 + 3);
-                                for (int n = 1; n < C_Interactive.MousePool.count; n++)
+                                for (int n = 1; n < MousePool.count; n++)
                                 {
-                                    map.ScrTY(C_Interactive.MousePool.lon[n - 1], C_Interactive.MousePool.lat[n - 1], ref newX0, ref newY0);
-                                    map.ScrTY(C_Interactive.MousePool.lon[n], C_Interactive.MousePool.lat[n], ref newX1, ref newY1);
+                                    map.ScrTY(MousePool.lon[n - 1], MousePool.lat[n - 1], ref newX0, ref newY0);
+                                    map.ScrTY(MousePool.lon[n], MousePool.lat[n], ref newX1, ref newY1);
                                     graph.DrawLine(pen, newX0, newY0, newX1, newY1);
                                     graph.DrawLine(pen, newX1 - 3, newY1, newX1 + 3, newY1);
                                     graph.DrawLine(pen, newX1, newY1 - 3, newX1, newY1 + 3);
@@ -776,9 +771,9 @@ namespace renvofen.micaps3
                             {
                                 // A polygon needs at least 3 points; otherwise the stroke is
                                 // discarded.
-                                if (C_Interactive.MousePool.count < 3)
+                                if (MousePool.count < 3)
                                 {
-                                    C_Interactive.MousePool.count = 0;
+                                    MousePool.count = 0;
                                     break;
                                 }
                                 else
@@ -788,24 +783,24 @@ namespace renvofen.micaps3
 
                                     // One extra slot repeats the first point, so the spline runs
                                     // over a closed ring.
-                                    PointF[] enclose = new PointF[C_Interactive.MousePool.count + 1];
-                                    for (int i = 0; i < C_Interactive.MousePool.count; i++)
+                                    PointF[] enclose = new PointF[MousePool.count + 1];
+                                    for (int i = 0; i < MousePool.count; i++)
                                     {
-                                        map.MemTY(C_Interactive.MousePool.lon[i], C_Interactive.MousePool.lat[i], ref tempX1, ref tempY1);
+                                        map.MemTY(MousePool.lon[i], MousePool.lat[i], ref tempX1, ref tempY1);
                                         enclose[i].X = tempX1;
                                         enclose[i].Y = tempY1;
                                     }
-                                    enclose[C_Interactive.MousePool.count].X = enclose[0].X;
-                                    enclose[C_Interactive.MousePool.count].Y = enclose[0].Y;
+                                    enclose[MousePool.count].X = enclose[0].X;
+                                    enclose[MousePool.count].Y = enclose[0].Y;
 
-                                    PointF[] result1;
-                                    int npts1 = 0;
-                                    result1 = GlobalRes.Spline3(C_Interactive.MousePool.count + 1, enclose, 0, C_Interactive.MousePool.count, 3, ref npts1);
-                                    PointF[] result = new PointF[npts1];
-                                    C_Interactive.MousePool.count = 0;
-                                    for (int i = 0; i < npts1; i++)
+                                    PointF[] curve;
+                                    int npts = 0;
+                                    curve = GlobalRes.Spline3(MousePool.count + 1, enclose, 0, MousePool.count, 3, ref npts);
+                                    PointF[] result = new PointF[npts];
+                                    MousePool.count = 0;
+                                    for (int i = 0; i < npts; i++)
                                     {
-                                        map.RevMemTY(result1[i].X, result1[i].Y, ref lon, ref lat);
+                                        map.RevMemTY(curve[i].X, curve[i].Y, ref lon, ref lat);
                                         if (lon < 0) lon = lon + 360;
                                         result[i].X = lon;
                                         result[i].Y = lat;
@@ -826,8 +821,8 @@ namespace renvofen.micaps3
                                     // Selection sets SelectFlag to 1 on every enclosed station
                                     // before the dialog opens. Those marks stay whether or not the
                                     // dialog is confirmed.
-                                    canInteractive = selectStations(result, npts1, pNode, totalStations, out interactiveNode, out interactiveStations);
-                                    renvofen.micaps3.Interactive.cityfcst temp_city_dialog = new renvofen.micaps3.Interactive.cityfcst();
+                                    canInteractive = selectStations(result, npts, pNode, totalStations, out interactiveNode, out interactiveStations);
+                                    Interactive.cityfcst temp_city_dialog = new Interactive.cityfcst();
                                     // The tool only chooses the string passed to set12or24.
                                     // disposeChanges handles 12-hour and 24-hour fields the same
                                     // way for both tools.
@@ -891,18 +886,18 @@ namespace renvofen.micaps3
                         if (mouseId != GlobalRes.MOUSE_LEFT) break;
                         if (statusId != GlobalRes.MOUSE_DOWN) break;
 
-                        C_SurfacePlotSymbol def2 = new C_SurfacePlotSymbol();
-                        def2.GlobalMicapsID = toolId;
+                        C_SurfacePlotSymbol symbol = new C_SurfacePlotSymbol();
+                        symbol.GlobalMicapsID = toolId;
 
                         map.RevScrTY(x, y, ref lon, ref lat);
-                        PointF[] poi2 = new PointF[1];
-                        poi2[0].X = lon;
-                        poi2[0].Y = lat;
-                        def2.data = poi2;
-                        def2.map = map;
-                        item.Add(def2);
+                        PointF[] points = new PointF[1];
+                        points[0].X = lon;
+                        points[0].Y = lat;
+                        symbol.data = points;
+                        symbol.map = map;
+                        item.Add(symbol);
                         Graphics g = Graphics.FromImage(map.memPixmap);
-                        def2.Draw(g, true);
+                        symbol.Draw(g, true);
                         map.Show();
                         g.Dispose();
                     }
@@ -928,39 +923,39 @@ namespace renvofen.micaps3
                         {
                             case GlobalRes.MOUSE_DOWN:
 
-                                if (C_Interactive.MousePool.toolId != toolId)
+                                if (MousePool.toolId != toolId)
                                 {
-                                    C_Interactive.MousePool.count = 0;
-                                    C_Interactive.MousePool.toolId = toolId;
+                                    MousePool.count = 0;
+                                    MousePool.toolId = toolId;
                                 }
                                 // Wind tools store raw screen pixels in the lon/lat arrays. They
                                 // are converted only when the button is released, so the press and
                                 // release must come from the same view state.
-                                C_Interactive.MousePool.lon[C_Interactive.MousePool.count] = x;
-                                C_Interactive.MousePool.lat[C_Interactive.MousePool.count] = y;
-                                C_Interactive.MousePool.count++;
+                                MousePool.lon[MousePool.count] = x;
+                                MousePool.lat[MousePool.count] = y;
+                                MousePool.count++;
                                 break;
                             case GlobalRes.MOUSE_UP:
-                                C_Interactive.MousePool.lon[C_Interactive.MousePool.count] = x;
-                                C_Interactive.MousePool.lat[C_Interactive.MousePool.count] = y;
-                                C_Interactive.MousePool.count++;
+                                MousePool.lon[MousePool.count] = x;
+                                MousePool.lat[MousePool.count] = y;
+                                MousePool.count++;
                                 // A release whose press the view did not receive has no start
                                 // point; it is discarded.
-                                if (C_Interactive.MousePool.count < 2)
+                                if (MousePool.count < 2)
                                 {
-                                    C_Interactive.MousePool.count = 0;
+                                    MousePool.count = 0;
                                     break;
                                 }
 
-                                PointF[] poi1 = new PointF[C_Interactive.MousePool.count];
-                                for (int i = 0; i < C_Interactive.MousePool.count; i++)
+                                PointF[] points = new PointF[MousePool.count];
+                                for (int i = 0; i < MousePool.count; i++)
                                 {
-                                    map.RevScrTY(C_Interactive.MousePool.lon[i], C_Interactive.MousePool.lat[i],
+                                    map.RevScrTY(MousePool.lon[i], MousePool.lat[i],
                                         ref lon, ref lat);
-                                    poi1[i].X = lon;
-                                    poi1[i].Y = lat;
+                                    points[i].X = lon;
+                                    points[i].Y = lat;
                                 }
-                                C_Interactive.MousePool.count = 0;
+                                MousePool.count = 0;
                                 float angle;
                                 // Screen y grows downward, so y0 - y1 gives an angle measured
                                 // counter-clockwise from east. Subtracting 180 reverses the drag,
@@ -968,8 +963,8 @@ namespace renvofen.micaps3
                                 // clockwise from north. For example, a drag to the right gives 0,
                                 // then 180, then 270; a drag straight up gives 90, then 270, then
                                 // 180.
-                                angle = (float)(Math.Atan2(C_Interactive.MousePool.lat[0] - C_Interactive.MousePool.lat[1],
-                                        C_Interactive.MousePool.lon[1] - C_Interactive.MousePool.lon[0])
+                                angle = (float)(Math.Atan2(MousePool.lat[0] - MousePool.lat[1],
+                                        MousePool.lon[1] - MousePool.lon[0])
                                         * (180.0 / Math.PI));
                                 if (angle < 0) angle += 360;
                                 angle -= 180;
@@ -985,18 +980,18 @@ namespace renvofen.micaps3
                                 if (angle >= 360) angle -= 360;
                                 if (angle < 0) angle += 360;
                                 // The second point's X is replaced by the direction in degrees.
-                                // Its Y keeps the release latitude, and poi1[0] stays the anchor
+                                // Its Y keeps the release latitude, and points[0] stays the anchor
                                 // lon/lat.
-                                poi1[1].X = angle;
+                                points[1].X = angle;
 
 
-                                C_SurfacePlotSymbol def1 = new C_SurfacePlotSymbol();
-                                def1.GlobalMicapsID = toolId;
-                                def1.data = poi1;
-                                def1.map = map;
-                                item.Add(def1);
+                                C_SurfacePlotSymbol symbol = new C_SurfacePlotSymbol();
+                                symbol.GlobalMicapsID = toolId;
+                                symbol.data = points;
+                                symbol.map = map;
+                                item.Add(symbol);
                                 Graphics g = Graphics.FromImage(map.memPixmap);
-                                def1.Draw(g, true);
+                                symbol.Draw(g, true);
                                 map.Show();
                                 g.Dispose();
                                 break;
@@ -1010,7 +1005,7 @@ namespace renvofen.micaps3
 
         #endregion
 
-        #region 揭露真相段
+        #region 未实现的接口
 
         public override string ReadDB(object param)
         {
@@ -1029,7 +1024,7 @@ namespace renvofen.micaps3
             throw new Exception("The method or operation is not implemented.");
         }
         #endregion
-        #region 挽救真相段
+        #region 保存与描述
         public void SaveMicaps14(StreamWriter sw)
         {
             // Writes a header line, the object count, and then each symbol in item order. The
@@ -1050,15 +1045,14 @@ namespace renvofen.micaps3
         }
         #endregion
         #region 文件时间与站点交互
-        public override System.DateTime getDateTimeFromFilename(string filename, out System.DateTime basetime, out int fcstminutes)
+        public override DateTime getDateTimeFromFilename(string filename, out DateTime basetime, out int fcstminutes)
         {
 
 
-            System.DateTime datetime = new DateTime(1, 1, 1, 0, 0, 0);
+            DateTime datetime = DateTime.MinValue;
             // The name after the last directory separator is used. With no separator, LastIndexOf
             // returns -1 and the whole string is used.
-            string fullpath = filename;
-            fullpath = fullpath.Substring(fullpath.LastIndexOf(Path.DirectorySeparatorChar) + 1, fullpath.Length - fullpath.LastIndexOf(Path.DirectorySeparatorChar) - 1);//get the last name
+            string name = filename.Substring(filename.LastIndexOf(Path.DirectorySeparatorChar) + 1);//get the last name
             // For any other length, the result is 0001-01-01, basetime is MinValue and fcstminutes
             // is -1. A parse failure shows a message and keeps the 0001-01-01 result, though
             // fcstminutes may already be set.
@@ -1068,16 +1062,16 @@ namespace renvofen.micaps3
             // The name must be exactly 12 characters in the form YYMMDDHH.TTT, with character 8
             // skipped. For example, "08031420.024" gives a base of 2008-03-14 20:00, fcstminutes
             // 1440, and a return of 2008-03-15 20:00.
-            if (fullpath.Length == 12)
+            if (name.Length == 12)
             {
 
                 try
                 {
-                    int year2 = Convert.ToInt32(fullpath.Substring(0, 2)) + 2000;
-                    int month = Convert.ToInt32(fullpath.Substring(2, 2));
-                    int day = Convert.ToInt32(fullpath.Substring(4, 2));
-                    int hour = Convert.ToInt32(fullpath.Substring(6, 2));
-                    int gap = Convert.ToInt32(fullpath.Substring(9, 3));
+                    int year2 = Convert.ToInt32(name.Substring(0, 2)) + 2000;
+                    int month = Convert.ToInt32(name.Substring(2, 2));
+                    int day = Convert.ToInt32(name.Substring(4, 2));
+                    int hour = Convert.ToInt32(name.Substring(6, 2));
+                    int gap = Convert.ToInt32(name.Substring(9, 3));
 
                     fcstminutes = gap * 60;
 
@@ -1099,31 +1093,28 @@ namespace renvofen.micaps3
         public override string getFilenameByTimeInterval(string fullPathFile, int prevOrNext, DateTime specialTime, out double realInterval)
         {
             //get its' folder
-            string fullpath = fullPathFile;
             // The path must contain a directory separator; otherwise Substring(0, -1) throws
             // ArgumentOutOfRangeException.
-            fullpath = fullpath.Substring(0, fullpath.LastIndexOf(Path.DirectorySeparatorChar));
+            string folder = fullPathFile.Substring(0, fullPathFile.LastIndexOf(Path.DirectorySeparatorChar));
 
             //get files all in folder
-            string[] fList = Directory.GetFiles(fullpath, "*.*");
+            string[] fList = Directory.GetFiles(folder, "*.*");
             // Files are sorted with the default culture-aware string comparison. Among equally
             // close times, the name that sorts first wins.
             Array.Sort(fList);
 
-            DateTime dt2 = new DateTime(1, 1, 1, 0, 0, 0);
-            DateTime dt1; TimeSpan ts, ts2;
-            int n2 = 0;
-            ts2 = TimeSpan.MaxValue;
-            double mininterval = ts2.TotalMinutes;
+            DateTime dt1; TimeSpan ts;
+            int nearest = 0;
+            double mininterval = TimeSpan.MaxValue.TotalMinutes;
             DateTime dummy;
-            int fb;
+            int fcstminutes;
             //loop to get right datetime
             for (int i = 0; i < fList.Length; i++)
             {
-                dt1 = getDateTimeFromFilename(fList[i], out dummy, out fb);
+                dt1 = getDateTimeFromFilename(fList[i], out dummy, out fcstminutes);
                 // A file whose name yields no time, such as the .bak that an edit leaves beside
                 // the data, is passed over.
-                if (dt1 == dt2)
+                if (dt1 == DateTime.MinValue)
                 {
                     continue;
                 }
@@ -1137,12 +1128,12 @@ namespace renvofen.micaps3
                 if (mininterval > totalInterval)
                 {
                     mininterval = totalInterval;
-                    n2 = i;
+                    nearest = i;
                 }
             }
 
             realInterval = mininterval;
-            return fList[n2];
+            return fList[nearest];
 
         }
         /// <summary>
@@ -1171,7 +1162,7 @@ namespace renvofen.micaps3
             polygon.AddPolygon(enp);
 
             Region region = new Region(polygon);
-            System.Collections.ArrayList interactiveItem = new System.Collections.ArrayList();
+            ArrayList interactiveItem = new ArrayList();
             for (int i = 0; i < totalStations; i++)
             {
                 map.MemTY(pNode[i].JD, pNode[i].WD, ref tempX, ref tempY);
@@ -1337,12 +1328,12 @@ namespace renvofen.micaps3
         {
             StreamReader sr = null;
             StreamWriter sw = null;
-            string filename0 = filename + @".bak";
+            string backup = filename + @".bak";
             try
             {
                 // The backup is overwritten, so only the version from just before this save is
                 // kept.
-                System.IO.File.Copy(filename, filename0, true);
+                File.Copy(filename, backup, true);
             }
             catch (Exception e)
             {
@@ -1353,7 +1344,7 @@ namespace renvofen.micaps3
             {
                 // The header is read from the backup because the writer opened next truncates the
                 // original file. The read must come from the copy, not the file being rewritten.
-                sr = new StreamReader(filename0, Encoding.GetEncoding("GB2312"));
+                sr = new StreamReader(backup, Encoding.GetEncoding("GB2312"));
             }
             catch (Exception e)
             {
@@ -1388,39 +1379,39 @@ namespace renvofen.micaps3
             for (int i = 0; i < totalStations; i++)
             {
                 // The line has 23 pieces: 12 values with 11 five-space gaps between them.
-                string[] ss = new string[23];
+                string[] pieces = new string[23];
                 // ID is padded to 5 digits, so 1234 becomes "01234".
-                ss[0] = pNode[i].ID.ToString("00000");
-                ss[1] = "     ";
+                pieces[0] = pNode[i].ID.ToString("00000");
+                pieces[1] = "     ";
                 // Latitude and longitude keep two decimals, so 5.5 becomes "005.50". The decimal
                 // mark follows the current culture, as does Convert.ToSingle when the file is read
                 // back.
-                ss[2] = pNode[i].JD.ToString("000.00");
-                ss[3] = "     ";
-                ss[4] = pNode[i].WD.ToString("000.00");
-                ss[5] = "     ";
+                pieces[2] = pNode[i].JD.ToString("000.00");
+                pieces[3] = "     ";
+                pieces[4] = pNode[i].WD.ToString("000.00");
+                pieces[5] = "     ";
                 // Integer fields are padded to 4 digits, so 45 becomes "0045" and -3 becomes
                 // "-0003".
-                ss[6] = pNode[i].HB.ToString("0000");
-                ss[7] = "     ";
-                ss[8] = pNode[i].TQ12.ToString("0000");
-                ss[9] = "     ";
-                ss[10] = pNode[i].DD12.ToString("0000");
-                ss[11] = "     ";
-                ss[12] = pNode[i].FF12.ToString("0000");
-                ss[13] = "     ";
+                pieces[6] = pNode[i].HB.ToString("0000");
+                pieces[7] = "     ";
+                pieces[8] = pNode[i].TQ12.ToString("0000");
+                pieces[9] = "     ";
+                pieces[10] = pNode[i].DD12.ToString("0000");
+                pieces[11] = "     ";
+                pieces[12] = pNode[i].FF12.ToString("0000");
+                pieces[13] = "     ";
                 // Float temperatures are rounded by the "0000" format, so 12.6 is written as
                 // "0013".
-                ss[14] = pNode[i].TT12.ToString("0000");
-                ss[15] = "     ";
-                ss[16] = pNode[i].TT24.ToString("0000");
-                ss[17] = "     ";
-                ss[18] = pNode[i].TQ24.ToString("0000");
-                ss[19] = "     ";
-                ss[20] = pNode[i].DD24.ToString("0000");
-                ss[21] = "     ";
-                ss[22] = pNode[i].FF24.ToString("0000");
-                str = string.Concat(ss);
+                pieces[14] = pNode[i].TT12.ToString("0000");
+                pieces[15] = "     ";
+                pieces[16] = pNode[i].TT24.ToString("0000");
+                pieces[17] = "     ";
+                pieces[18] = pNode[i].TQ24.ToString("0000");
+                pieces[19] = "     ";
+                pieces[20] = pNode[i].DD24.ToString("0000");
+                pieces[21] = "     ";
+                pieces[22] = pNode[i].FF24.ToString("0000");
+                str = string.Concat(pieces);
 
                 sw.WriteLine(str);
             }
@@ -1438,15 +1429,15 @@ namespace renvofen.micaps3
         {
                     S_CF single = new S_CF();
                     single.ID = -1;
-                    float tempX = 0, tempY = 0;
-                    map.MemTY(lon, lat, ref tempX, ref tempY);
-                    float t2x = 0, t2y = 0;
+                    float clickX = 0, clickY = 0;
+                    map.MemTY(lon, lat, ref clickX, ref clickY);
+                    float stationX = 0, stationY = 0;
                     for (int i = 0; i < totalStations; i++)
                     {
-                        map.MemTY(pNode[i].JD, pNode[i].WD, ref t2x, ref t2y);
+                        map.MemTY(pNode[i].JD, pNode[i].WD, ref stationX, ref stationY);
                         // The distance is measured in memPixmap pixels.
-                        float tempD = (float)Math.Sqrt((tempX - t2x) * (tempX - t2x) + (tempY - t2y) * (tempY - t2y));
-                        if (tempD < 5)
+                        float distance = (float)Math.Sqrt((clickX - stationX) * (clickX - stationX) + (clickY - stationY) * (clickY - stationY));
+                        if (distance < 5)
                         {
                             pNode[i].SelectFlag = 1;
                             return pNode[i];
