@@ -129,85 +129,85 @@ namespace renvofen.micaps3 {
         #endregion
 
         #region 显示属性
-        private Boolean hide12 = false;
+        private Boolean show12 = false;
         [Category("显示设置"), Description("隐现12小时预报要素，双击可切换")]
         public Boolean 显示12 {
-            get { return this.hide12; }
+            get { return this.show12; }
             set {
                 // Setting this property sets the three 12-hour flags (temperature, wind,
                 // weather) with it; each can then be toggled on its own.
-                this.hide12 = value;
-                this.显示温度12 = this.hide12;
-                this.显示风12 = this.hide12;
-                this.显示天气12 = this.hide12;
+                this.show12 = value;
+                this.显示温度12 = this.show12;
+                this.显示风12 = this.show12;
+                this.显示天气12 = this.show12;
             }
         }
 
-        private Boolean hide24 = false;
+        private Boolean show24 = false;
         [Category("显示设置"), Description("隐现24小时预报要素，双击可切换")]
         public Boolean 显示24 {
-            get { return this.hide24; }
+            get { return this.show24; }
             set {
                 // Same as 显示12, for the three 24-hour flags.
-                this.hide24 = value;
-                this.显示温度24 = this.hide24;
-                this.显示风24 = this.hide24;
-                this.显示天气24 = this.hide24;
+                this.show24 = value;
+                this.显示温度24 = this.show24;
+                this.显示风24 = this.show24;
+                this.显示天气24 = this.show24;
             }
         }
 
-        private Boolean hideTemp12 = false;
+        private Boolean showTemp12 = false;
         [Category("显示设置"), Description("隐现温度要素，双击可切换")]
         public Boolean 显示温度12 {
-            get { return this.hideTemp12; }
-            set { this.hideTemp12 = value; }
+            get { return this.showTemp12; }
+            set { this.showTemp12 = value; }
         }
-        private Boolean hideTemp24 = false;
+        private Boolean showTemp24 = false;
         [Category("显示设置"), Description("隐现温度要素，双击可切换")]
         public Boolean 显示温度24 {
-            get { return this.hideTemp24; }
-            set { this.hideTemp24 = value; }
+            get { return this.showTemp24; }
+            set { this.showTemp24 = value; }
         }
 
-        private Boolean hideWind12 = false;
+        private Boolean showWind12 = false;
         [Category("显示设置"), Description("隐现风要素，双击可切换")]
         public Boolean 显示风12 {
-            get { return this.hideWind12; }
-            set { this.hideWind12 = value; }
+            get { return this.showWind12; }
+            set { this.showWind12 = value; }
         }
-        private Boolean hideWind24 = false;
+        private Boolean showWind24 = false;
         [Category("显示设置"), Description("隐现风要素，双击可切换")]
         public Boolean 显示风24 {
-            get { return this.hideWind24; }
-            set { this.hideWind24 = value; }
+            get { return this.showWind24; }
+            set { this.showWind24 = value; }
         }
-        private Boolean hideWeather12 = false;
+        private Boolean showWeather12 = false;
         [Category("显示设置"), Description("隐现天气现象，双击可切换")]
         public Boolean 显示天气12 {
-            get { return this.hideWeather12; }
-            set { this.hideWeather12 = value; }
+            get { return this.showWeather12; }
+            set { this.showWeather12 = value; }
         }
-        private Boolean hideWeather24 = false;
+        private Boolean showWeather24 = false;
         [Category("显示设置"), Description("隐现天气现象，双击可切换")]
         public Boolean 显示天气24 {
-            get { return this.hideWeather24; }
-            set { this.hideWeather24 = value; }
+            get { return this.showWeather24; }
+            set { this.showWeather24 = value; }
         }
 
-        private Boolean hideID = false;
+        private Boolean showID = false;
         [Category("显示设置"), Description("隐现站号要素，双击可切换")]
         public Boolean 显示站号 {
-            get { return this.hideID; }
-            set { this.hideID = value; }
+            get { return this.showID; }
+            set { this.showID = value; }
         }
         /// <summary>
         /// Unlike the other display flags, 显示站点 defaults to true.
         /// </summary>
-        private Boolean hideStation = true;
+        private Boolean showStation = true;
         [Category("显示设置"), Description("隐现站点要素，双击可切换")]
         public Boolean 显示站点 {
-            get { return this.hideStation; }
-            set { this.hideStation = value; }
+            get { return this.showStation; }
+            set { this.showStation = value; }
         }
         #endregion
 
