@@ -8,9 +8,7 @@ namespace renvofen.micaps3
 	/// </summary>
 	public class C_LineSymbol : C_InteractiveSymbol_Base
 	{	
-		//图元是否被选中
-		private bool selected=false;
-		private System.Drawing.PointF[] bez_p;
+		private PointF[] bez_p;
 		private int bez_i;
 
 		public C_LineSymbol()
@@ -22,7 +20,7 @@ namespace renvofen.micaps3
 		{
 		}
 
-		public override bool Selected(System.Drawing.Graphics canvas, float lon, float lat, float x, float y)
+		public override bool Selected(Graphics canvas, float lon, float lat, float x, float y)
 		{
 			float ux1=0,uy1=0,ux2=0,uy2=0;
 
@@ -52,7 +50,7 @@ namespace renvofen.micaps3
 			int bx,by;
 			// The data must hold a PointF array; with a single point there are no segments and the
 			// symbol can never be selected.
-			System.Drawing.PointF [] pts=(System.Drawing.PointF [])this.data;
+			PointF [] pts=(PointF [])this.data;
 			int nCount=0;
 			for(int i=0;i<pts.Length-1;i++)	
 			{		
@@ -114,7 +112,7 @@ namespace renvofen.micaps3
 		/// </summary>
 		/// <param name="g">画布</param>
 		/// <param name="onMem">绘制在内存或屏幕</param>
-		public override void Draw(System.Drawing.Graphics g,bool onMem)
+		public override void Draw(Graphics g,bool onMem)
 		{
 			float ex=0,ey=0,tx=0,ty=0;
 			//设置变换矩阵使绘制在屏幕区域适当位置
@@ -127,10 +125,10 @@ namespace renvofen.micaps3
 				g.Transform=mx;
 			}
 
-			System.Drawing.PointF[] pts=(System.Drawing.PointF[])this.data;			
+			PointF[] pts=(PointF[])this.data;			
 			int count=pts.Length;//最大数据缓冲区
 
-			System.Drawing.Pen pen=new Pen(Color.Red);
+			Pen pen=new Pen(Color.Red);
 			int z;
 			switch (this.GlobalMicapsID)
 			{
@@ -156,16 +154,16 @@ namespace renvofen.micaps3
 					pen.Color=Color.LightSeaGreen;
 					else
 					pen.Color=Color.LightPink;
-					System.Drawing.PointF[] gaoxuePts=new System.Drawing.PointF[count];
+					PointF[] area12Pts=new PointF[count];
 					for(z=0;z<count;z++)
 					{
 						map.MemTY(pts[z].X,pts[z].Y,ref tx,ref ty);
-						gaoxuePts[z].X=tx;
-						gaoxuePts[z].Y=ty;
+						area12Pts[z].X=tx;
+						area12Pts[z].Y=ty;
 					}
-					// The closed polygon joins the last point back to the first, so the hail area
-					// is drawn as a closed outline.
-					g.DrawPolygon(pen,gaoxuePts);
+					// The closed polygon joins the last point back to the first, so the area is
+					// drawn as a closed outline.
+					g.DrawPolygon(pen,area12Pts);
 					break;
 				case "RENVOFEN_MICAPS3_INTERACTIVE_24":
 					pen.Width=2;
@@ -173,14 +171,14 @@ namespace renvofen.micaps3
 					pen.Color=Color.MediumPurple;
 					else
 					pen.Color=Color.Magenta;
-					System.Drawing.PointF[] dixuePts=new System.Drawing.PointF[count];
+					PointF[] area24Pts=new PointF[count];
 					for(z=0;z<count;z++)
 					{
 						map.MemTY(pts[z].X,pts[z].Y,ref tx,ref ty);
-						dixuePts[z].X=tx;
-						dixuePts[z].Y=ty;
+						area24Pts[z].X=tx;
+						area24Pts[z].Y=ty;
 					}
-					g.DrawPolygon(pen,dixuePts);
+					g.DrawPolygon(pen,area24Pts);
 					break;
 					//===========交互式温度图===========
 				case "RENVOFEN_MICAPS3_INTERACTIVE_WenDu":
@@ -252,7 +250,7 @@ namespace renvofen.micaps3
 		public override void SaveMicaps14(System.IO.StreamWriter sw)
 		{
 			sw.WriteLine("由线条符号写入此行");
-			System.Drawing.PointF [] pts=(System.Drawing.PointF [])this.data;			
+			PointF [] pts=(PointF [])this.data;			
 			for(int z=0;z<pts.Length;z++)
 			{
 				sw.WriteLine("{0} {1} {2}"
@@ -275,20 +273,20 @@ namespace renvofen.micaps3
 			return x*x;
 		}
 		//计算两个点之间的距离
-		private float distance(System.Drawing.PointF p1, System.Drawing.PointF p2)
+		private float distance(PointF p1, PointF p2)
 		{
 			float d;
 			d=(float)Math.Sqrt(sqr(p1.X-p2.X)+sqr(p1.Y-p2.Y));
 			return d;
 		}
 		//第inter_len象素距离，一个象素设为一个单位，第pos个曲线点，在曲线直线包围区
-		private int find_pos(float inter_len, out System.Drawing.PointF ptr1)
+		private int find_pos(float inter_len, out PointF ptr1)
 		{
 			int pos;
 			float dist=0;
 			pos=0;
 
-			ptr1=new System.Drawing.PointF();
+			ptr1=new PointF();
 			while(dist<inter_len)
 			{
 				if(pos==bez_i)
@@ -308,19 +306,19 @@ namespace renvofen.micaps3
 			// The Y difference is reversed to match the Y-down screen, so the point is found with
 			// a minus sign on sine.
 			double angle=Math.Atan2(bez_p[pos].Y-bez_p[pos+1].Y,bez_p[pos+1].X-bez_p[pos].X);
-			ptr1=new System.Drawing.PointF();
+			ptr1=new PointF();
 			ptr1.X=bez_p[pos].X+(float)(dist*Math.Cos(angle));
 			ptr1.Y=bez_p[pos].Y-(float)(dist*Math.Sin(angle));
 			
 			return pos;
 		}
 		//计算两点的方向，用于多边形建立时定点选取方向
-		private int find_dir(System.Drawing.PointF pts1, System.Drawing.PointF pts2)
+		private int find_dir(PointF pts1, PointF pts2)
 		{
 			int direction=0;
-			System.Drawing.PointF pts; 
+			PointF pts; 
 			
-			pts=new System.Drawing.PointF();
+			pts=new PointF();
 			pts.X=(pts1.X+pts2.X)/2;
 			pts.Y=(pts1.Y+pts2.Y)/2;
 			pts2.X-=pts.X;
@@ -339,8 +337,8 @@ namespace renvofen.micaps3
 
 
 		//擦除圆型
-		private void draw_fill_cir(System.Drawing.Graphics pDC, 
-			System.Drawing.PointF bpt1, System.Drawing.PointF bpt2, int pi, int pj, System.Drawing.Color cl)
+		private void draw_fill_cir(Graphics pDC, 
+			PointF bpt1, PointF bpt2, int pi, int pj, Color cl)
 		{
 			double angle;
 			float line_d, sa,ca,cxx,cyy;
@@ -348,7 +346,7 @@ namespace renvofen.micaps3
 			
 			// The buffer assumes that fewer than about 50 curve points lie between the mark ends
 			// plus the 44 arc points.
-			System.Drawing.PointF[] pts=new System.Drawing.PointF[100];
+			PointF[] pts=new PointF[100];
 			line_d=distance(bpt1,bpt2);
 			direction=find_dir(bpt1,bpt2);
 			
@@ -382,8 +380,7 @@ namespace renvofen.micaps3
 					break;
 			}
 
-			System.Drawing.Pen pen=new Pen(cl,1);
-			System.Drawing.Brush bsh=new System.Drawing.SolidBrush(cl);
+			Brush bsh=new SolidBrush(cl);
 			pts[0].X=bpt1.X;
 			pts[0].Y=bpt1.Y;
 			
@@ -430,24 +427,23 @@ namespace renvofen.micaps3
 			pts[k].X=pts[0].X;
 			pts[k].Y=pts[0].Y;
 			
-			System.Drawing.PointF[] pts2=new System.Drawing.PointF[k];
+			PointF[] pts2=new PointF[k];
 			for(j=0;j<k;j++)
 			{
 				pts2[j]=pts[j];
 			}
 			pDC.FillPolygon(bsh,pts2);//画多边形
-			pen.Dispose();
 			bsh.Dispose();
 		}
 		//擦除三角型
-		private void draw_fill_trangle(System.Drawing.Graphics pDC, 
-			System.Drawing.PointF bpt1, System.Drawing.PointF bpt2, int pi, int pj, System.Drawing.Color cl)
+		private void draw_fill_triangle(Graphics pDC, 
+			PointF bpt1, PointF bpt2, int pi, int pj, Color cl)
 		{
 			double angle;
-			float line_d, sa,cc;
+			float line_d, sa,ca;
 			int direction,j,k;
 			
-			System.Drawing.PointF []pts=new System.Drawing.PointF[40];
+			PointF []pts=new PointF[40];
 			line_d=distance(bpt1,bpt2);
 			direction=find_dir(bpt1,bpt2);
 			
@@ -479,8 +475,7 @@ namespace renvofen.micaps3
 					break;
 			}
 
-			System.Drawing.Pen pen=new Pen(cl,2);
-			System.Drawing.Brush bsh=new System.Drawing.SolidBrush(cl);
+			Brush bsh=new SolidBrush(cl);
 
 			pts[0].X=bpt1.X;
 			pts[0].Y=bpt1.Y;			
@@ -509,32 +504,31 @@ namespace renvofen.micaps3
 			k++;
 			// The apex is offset perpendicular to the chord by half its length, which gives a
 			// right isosceles triangle on the same side as the round marks.
-			cc = (float)Math.Sin(angle + 1.5707);
-			sa = (float)Math.Cos(angle + 1.5707);
-			pts[k].X = (bpt1.X + bpt2.X) / 2 - line_d / 2 * sa;
-			pts[k].Y = (bpt1.Y + bpt2.Y) / 2 - line_d / 2 * cc;
+			sa = (float)Math.Sin(angle + 1.5707);
+			ca = (float)Math.Cos(angle + 1.5707);
+			pts[k].X = (bpt1.X + bpt2.X) / 2 - line_d / 2 * ca;
+			pts[k].Y = (bpt1.Y + bpt2.Y) / 2 - line_d / 2 * sa;
 			k++;
 			pts[k].X=pts[0].X;
 			pts[k].Y=pts[0].Y;
 			
 			// Copies only the first k points; the closing duplicate at pts[k] is dropped because
 			// FillPolygon closes the shape itself.
-			System.Drawing.PointF[] pts2=new System.Drawing.PointF[k];
+			PointF[] pts2=new PointF[k];
 			for(j=0;j<k;j++)
 			{
 				pts2[j]=pts[j];
 			}
 			pDC.FillPolygon(bsh,pts2);//画多边形
-			pen.Dispose();
 			bsh.Dispose();
 		}
 		//绘制符号函数
-		private void DrawSymbolFC(System.Drawing.Graphics pDC, int nType, System.Drawing.PointF[] pdata, System.Drawing.Color color, bool bSel, int flag)
+		private void DrawSymbolFC(Graphics pDC, int nType, PointF[] pdata, Color color, bool bSel, int flag)
 		{
 		
 			int i,j,k,m;
-			System.Drawing.PointF i1,i2,i3;
-			System.Drawing.PointF [] pointxy=new System.Drawing.PointF[4];	
+			PointF i1,i2,i3;
+			PointF [] pointxy=new PointF[4];	
 		
 			float LineLength1;
 			float LineLength2;					//全局变量初值
@@ -545,12 +539,11 @@ namespace renvofen.micaps3
 			bez_i=pdata.Length-1;
 		
 			int datacounts;			//由于投影转换，真正有效的数据个数
-			System.Drawing.Color fc;				
+			Color fc;				
 			
-			System.Drawing.PointF [] Rcpt=(System.Drawing.PointF [])this.data;
+			PointF [] Rcpt=(PointF [])this.data;
 			datacounts=Rcpt.Length;
-			bez_p =null;
-			bez_p=new System.Drawing.PointF[datacounts];
+			bez_p=new PointF[datacounts];
 			float x=0,y=0;
 			int newCallCounts=0;//使用该符号的区域 的实际点数
 			i=0;
@@ -578,7 +571,6 @@ namespace renvofen.micaps3
 			else
 			{
 			
-				System.Drawing.Pen B_Pen=new System.Drawing.Pen(color,2);
 				int penWid=2;
 	
 				// The curve is marked in periods of 140 px: a 20 px mark, another 20 px mark, then
@@ -592,7 +584,7 @@ namespace renvofen.micaps3
 				if(LineLength2+2*SET[1]>LineLength1)				//如果曲线太短，要对段中的圆进行处理
 				{
 					LineLength2=LineLength1-2*SET[1];
-					if(LineLength2<0) LineLength2=(float)10;	
+					if(LineLength2<0) LineLength2=10;	
 				}
 
 				j=find_pos(LineLength2,out i1);						//下面初始化各定点的初值，然后调用符号绘制例程
@@ -627,14 +619,14 @@ namespace renvofen.micaps3
 							draw_fill_cir(pDC,i2,i3,k,m,color);
 							break;
 						case 13:
-							draw_fill_trangle(pDC,i2,i3,j,k,color);
+							draw_fill_triangle(pDC,i2,i3,j,k,color);
 							i2=i3;
 							i3=i1;
-							draw_fill_trangle(pDC,i2,i3,k,m,color);
+							draw_fill_triangle(pDC,i2,i3,k,m,color);
 							break;
 						case 15:
 							if(flag == 0)
-							fc=System.Drawing.Color.Red;
+							fc=Color.Red;
 							else
 							fc=color;
 							
@@ -644,14 +636,14 @@ namespace renvofen.micaps3
 							// For stationary fronts the triangle spans the second pair of points
 							// in reverse order, so it points to the opposite side from the round
 							// mark.
-							draw_fill_trangle(pDC,i2,i3,m,k, color);
+							draw_fill_triangle(pDC,i2,i3,m,k, color);
 							break;
 						case 18:
 							if(flag == 0)
-							fc=System.Drawing.Color.Purple;
+							fc=Color.Purple;
 							else
 							fc=color;
-							draw_fill_trangle(pDC,i2,i3,j,k,color);
+							draw_fill_triangle(pDC,i2,i3,j,k,color);
 							i2=i3;
 							i3=i1;
 							
@@ -678,17 +670,16 @@ namespace renvofen.micaps3
 				if(nType != 10){
 					DrawBaseLine(pDC,color,penWid);
 					if(nType == 15){
-						DrawBaseLine(pDC,System.Drawing.Color.Red,penWid/2);
+						DrawBaseLine(pDC,Color.Red,penWid/2);
 					}
 				}				
-				B_Pen.Dispose();
 		}
 	}
 		
 		//通用靠近点偏移函数，根据绘制要求，修改LineSymbols偏移图上像素点数
-		private void FrontMovePoint(System.Drawing.PointF [] ptxy,int num) //移动到曲线圆形符号的前面
+		private void FrontMovePoint(PointF [] ptxy,int num) //移动到曲线圆形符号的前面
 		{
-			System.Drawing.PointF p,n;
+			PointF p,n;
 			float rd,rx,rt;
 			int i;
 			int j=num;
@@ -704,14 +695,12 @@ namespace renvofen.micaps3
 			{
 				if(Math.Abs(n.Y-p.Y)<1)//是垂线
 				{
-					if(n.X>p.X)//yidongLineSymbols向下移
+					if(n.X>p.X)//向下移
 					{
-						ptxy[i].X=ptxy[i].X;
 						ptxy[i].Y=ptxy[i].Y-rd;
 					}
 					else
 					{
-						ptxy[i].X=ptxy[i].X;
 						ptxy[i].Y=ptxy[i].Y+rd;
 					}
 				}
@@ -731,12 +720,12 @@ namespace renvofen.micaps3
 			}
 		}
 						
-			public void DrawBaseLine(System.Drawing.Graphics pDC,System.Drawing.Color color,int penWidth)
+			public void DrawBaseLine(Graphics pDC,Color color,int penWidth)
 			{
-				System.Drawing.Pen pen=new Pen(color,penWidth);
+				Pen pen=new Pen(color,penWidth);
 				// Only the projected points are drawn; bez_p must already have been filled by
 				// DrawSymbolFC.
-				System.Drawing.PointF[] validPts=new System.Drawing.PointF[bez_i+1];
+				PointF[] validPts=new PointF[bez_i+1];
 				Array.Copy(bez_p,validPts,bez_i+1);
 				pDC.DrawLines(pen,validPts);
 				pen.Dispose();
