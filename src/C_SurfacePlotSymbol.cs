@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Windows.Forms;
 using zendero.micaps3.map;
 
 namespace renvofen.micaps3
@@ -27,12 +26,12 @@ namespace renvofen.micaps3
 		/// Indexed directly by cloud amount 0..10, but DrawCloudAmount clamps any id above 9 to 9,
 		/// so entry 10 is never drawn from there.
 		/// </summary>
-		private object[] CloudAmount=new object[]{MN0,MN1,MN2,MN3,MN4,MN5,MN6,MN7,MN8,MN9,MN10};
+		private int[][,] CloudAmount=new int[][,]{MN0,MN1,MN2,MN3,MN4,MN5,MN6,MN7,MN8,MN9,MN10};
 		/// <summary>
 		/// Starts at MW2, so weather code n is stored at index n-2. Adding or removing an entry
 		/// shifts every later code.
 		/// </summary>
-		private object[] Weather=new object[]{ MW2,  MW3,  MW4,  MW5, MW6,  MW7,  MW8,  MW9,  MW10,
+		private int[][,] Weather=new int[][,]{ MW2,  MW3,  MW4,  MW5, MW6,  MW7,  MW8,  MW9,  MW10,
 											   MW11, MW12, MW13, MW14, MW15, MW16, MW17, MW18, MW19,
 											   MW20, MW21, MW22, MW23, MW24, MW25, MW26, MW27, MW28,
 											   MW29, MW30, MW31, MW32, MW33, MW34, MW35, MW36, MW37,
@@ -66,7 +65,6 @@ namespace renvofen.micaps3
 		public void DrawWeather(Graphics pDC,float x,float y,string sid,Pen pen)
 		{
 			PointF[] point=(PointF[])data;
-			int length = point.Length;
 			int id=0;
 			
 			switch(sid)
@@ -312,7 +310,7 @@ namespace renvofen.micaps3
 			if(id>9) 
 				id=9;
 			
-			DrawSymbolDM22(pDC,x,y,(int[,])CloudAmount[id],scale,pen);
+			DrawSymbolDM22(pDC,x,y,CloudAmount[id],scale,pen);
 			
 		}
 		/// <summary>
@@ -327,12 +325,11 @@ namespace renvofen.micaps3
 				// only as 102 and 103.
 				if(id<4 || id >199 || id==100 ||id==101) 
 					return;
-				if(id<100) ;
-				else
+				if(id>=100)
 					id-=100;
 				// The -2 matches the table starting at MW2. Example: id 60 maps to Weather[58],
 				// which is MW60.
-				DrawSymbolDM(pDC,x,y,(int[,])Weather[id-2],pen);
+				DrawSymbolDM(pDC,x,y,Weather[id-2],pen);
 			}
 		}
 		
@@ -345,7 +342,6 @@ namespace renvofen.micaps3
 		public void DrawSymbolDM22(Graphics g,float bx,float by,int[,] pS,float bl,Pen pen)
 		{
 			float x1,y1,x,y;
-			SolidBrush brush = new SolidBrush(pen.Color);
 			x1=bx;
 			y1=by;				
 			x=x1;
@@ -394,7 +390,6 @@ namespace renvofen.micaps3
 			// Disposes the pen passed in by the caller, so the caller must not use it again after
 			// this call.
 			pen.Dispose();
-			brush.Dispose();
 		}
 		/// <summary>
 		/// Same interpreter as DrawSymbolDM22, with two differences: the offsets use the field
@@ -487,12 +482,12 @@ namespace renvofen.micaps3
 			second=new PointF();
 			ptf=new PointF();
 			
-			int bass_x=(int)baseXY.X;
-			int bass_y=(int)baseXY.Y;
+			int base_x=(int)baseXY.X;
+			int base_y=(int)baseXY.Y;
 
 			// The shaft is 14 local units long, which is 28 px when factor is 2. The feathers are
 			// placed backward from this tip.
-			first.X=(float)(14);		//箭头顶点位置14
+			first.X=14;		//箭头顶点位置14
 			first.Y=0;
 			// Always true after the +1 above, so the shaft is drawn even for speed 0.
 			if(fSpeed >0)
@@ -501,7 +496,7 @@ namespace renvofen.micaps3
 				RotateCoord(first,out second,baseXY,ang0,factor);	//箭头顶点在基准xy点的旋转后位置
 																	//每次新的辐射段由上一段坐标起始
 
-				canvas.DrawLine(pen,bass_x,bass_y,(int)(second.X),(int)(second.Y));
+				canvas.DrawLine(pen,base_x,base_y,(int)(second.X),(int)(second.Y));
 			}
 			if(h50 >0)
 			{
@@ -668,7 +663,7 @@ namespace renvofen.micaps3
 			if(!onMem)
 			{
 				// Shifts by the map scroll offset so the symbol lands in view coordinates.
-				matrix.Translate((float)(-map.ShiftX),(float)(-map.ShiftY));
+				matrix.Translate(-map.ShiftX,-map.ShiftY);
 				g.Transform=matrix;
 			}
 			
@@ -676,13 +671,13 @@ namespace renvofen.micaps3
 				// rect is derived from these screen coordinates, so hit testing must use the same
 				// MemTY projection.
 				map.MemTY(point[0].X,point[0].Y,out x,out y);
-				Pen pen_=new Pen(Color.Red);
+				Pen pen=new Pen(Color.Red);
 				if(selected) 
-					pen_.Color=Color.Green;
+					pen.Color=Color.Green;
 
 				// DrawWeather also updates rect, so every redraw refreshes the hit area.
-				DrawWeather(g,x,y,GlobalMicapsID,pen_);
-				pen_.Dispose();
+				DrawWeather(g,x,y,GlobalMicapsID,pen);
+				pen.Dispose();
 			
 			if(!onMem)
 			{
