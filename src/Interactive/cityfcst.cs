@@ -22,12 +22,12 @@ namespace renvofen.micaps3.Interactive
                 IniFile MyIni = new IniFile(interactiveIni + @"\" + "interactive.ini");
                 string winddirections = MyIni.ReadString("设置", "风向", "");
                 string windspeeds = MyIni.ReadString("设置", "风速", "");
-                string weatheri = MyIni.ReadString("设置", "天气", "");
+                string weatherlist = MyIni.ReadString("设置", "天气", "");
                 // Empty entries are dropped, so "a,,b" gives two items and an empty setting gives
                 // an empty list.
                 string[] windDirection = winddirections.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                 string[] windSpeed = windspeeds.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                string[] weathers = weatheri.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] weathers = weatherlist.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                 winddirection.Items.AddRange(windDirection);
                 windspeed.Items.AddRange(windSpeed);
                 weather.Items.AddRange(weathers);
@@ -50,7 +50,7 @@ namespace renvofen.micaps3.Interactive
 
 
                 temperatureWay = "温度不变";
-                temperatrueChanged = false;
+                temperatureChanged = false;
                 usefulChanged = false;
             }
         }
@@ -60,7 +60,7 @@ namespace renvofen.micaps3.Interactive
             // Index 0 maps to -1, so only a later entry counts as a change. Cancel leaves
             // usefulChanged false, but edits already written to temp stay there.
             if (winddirection.SelectedIndex > 0 || windspeed.SelectedIndex > 0 ||
-                weather.SelectedIndex > 0 || temperatrueChanged)
+                weather.SelectedIndex > 0 || temperatureChanged)
             {
                 this.usefulChanged = true;
             }
@@ -78,7 +78,6 @@ namespace renvofen.micaps3.Interactive
                 temp.DD12 = winddirection.SelectedIndex - 1;
             else if (this.fcst12or24.Text == "24小时城市预报")
                 temp.DD24 = winddirection.SelectedIndex - 1;
-            else { }
         }
 
         private void windspeed_SelectedValueChanged(object sender, EventArgs e)
@@ -87,7 +86,6 @@ namespace renvofen.micaps3.Interactive
                 temp.FF12 = windspeed.SelectedIndex - 1;
             else if (this.fcst12or24.Text == "24小时城市预报")
                 temp.FF24 = windspeed.SelectedIndex - 1;
-            else { }
         }
 
         private void weather_SelectedValueChanged(object sender, EventArgs e)
@@ -96,17 +94,15 @@ namespace renvofen.micaps3.Interactive
                 temp.TQ12 = weather.SelectedIndex - 1;
             else if (this.fcst12or24.Text == "24小时城市预报")
                 temp.TQ24 = weather.SelectedIndex - 1;
-            else { }
         }
 
         private void adjustTemperature_ValueChanged(object sender, EventArgs e)
         {
-            this.temperatrueChanged = true;
+            this.temperatureChanged = true;
             if (this.fcst12or24.Text == "12小时城市预报")
                 temp.TT12 = (float)adjustTemperature.Value;
             else if (this.fcst12or24.Text == "24小时城市预报")
                 temp.TT24 = (float)adjustTemperature.Value;
-            else { }
         }
 
         private void defineTemperature_TextChanged(object sender, EventArgs e)
@@ -123,12 +119,11 @@ namespace renvofen.micaps3.Interactive
                 MessageBox.Show("温度输入有误");
                 return;
             }
-            this.temperatrueChanged = true;
+            this.temperatureChanged = true;
             if (this.fcst12or24.Text == "12小时城市预报")
                 temp.TT12 =deftemp;
             else if (this.fcst12or24.Text == "24小时城市预报")
                 temp.TT24 = deftemp;
-            else { }
         }
 
         public string getTemperatureWay()

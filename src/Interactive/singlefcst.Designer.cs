@@ -9,7 +9,7 @@ namespace renvofen.micaps3.Interactive
 
         private C_Interactive.S_CF temp;
         private string temperatureWay;
-        private bool temperatrueChanged;
+        private bool temperatureChanged;
         public bool usefulChanged;
         #region add
         private System.Windows.Forms.Button buttonOK;

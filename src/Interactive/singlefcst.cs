@@ -36,7 +36,7 @@ namespace renvofen.micaps3.Interactive
             temp.DD12 = temp.FF12 = temp.DD24 = temp.FF24 = temp.TQ12 = temp.TQ24 = temp.SelectFlag = -1;
 
             temperatureWay = "温度不变";
-            temperatrueChanged = false;
+            temperatureChanged = false;
             usefulChanged = false;
         }
 
@@ -66,7 +66,7 @@ namespace renvofen.micaps3.Interactive
         private void buttonOK_Click(object sender, EventArgs e)
         {
             if (winddirection12.SelectedIndex > 0 || windspeed12.SelectedIndex > 0 || weather12.SelectedIndex > 0 ||
-                winddirection24.SelectedIndex > 0 || windspeed24.SelectedIndex > 0 || weather24.SelectedIndex > 0 || temperatrueChanged)
+                winddirection24.SelectedIndex > 0 || windspeed24.SelectedIndex > 0 || weather24.SelectedIndex > 0 || temperatureChanged)
             {
                 this.usefulChanged = true;
             }
@@ -80,7 +80,7 @@ namespace renvofen.micaps3.Interactive
 
         private void adjustTemperature_ValueChanged(object sender, EventArgs e)
         {
-            this.temperatrueChanged = true;
+            this.temperatureChanged = true;
             if (sender == adjustTemperature12)
                 temp.TT12 = (float)adjustTemperature12.Value;
             else
@@ -97,7 +97,7 @@ namespace renvofen.micaps3.Interactive
                 MessageBox.Show("温度输入有误");
                 return;
             }
-            this.temperatrueChanged = true;
+            this.temperatureChanged = true;
             if (sender == defineTemperature12)
                 temp.TT12 = deftemp;
             else
